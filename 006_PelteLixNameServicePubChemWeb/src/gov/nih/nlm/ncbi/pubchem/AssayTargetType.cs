@@ -1,0 +1,45 @@
+#pragma warning disable 1591
+
+namespace PelteLix.NameService.PubChemWeb.gov.nih.nlm.ncbi.pubchem {
+    using System.Diagnostics;
+    using System.Xml.Serialization;
+    using System;
+    using System.Web.Services.Protocols;
+    using System.ComponentModel;
+    
+    
+    /// <remarks/>
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Xml", "2.0.50727.3082")]
+    [System.SerializableAttribute()]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://pubchem.ncbi.nlm.nih.gov/")]
+    public class AssayTargetType {
+        
+        private int giField;
+        
+        private string nameField;
+        
+        /// <remarks/>
+        public int gi {
+            get {
+                return this.giField;
+            }
+            set {
+                this.giField = value;
+            }
+        }
+        
+        /// <remarks/>
+        public string Name {
+            get {
+                return this.nameField;
+            }
+            set {
+                this.nameField = value;
+            }
+        }
+    }
+}
+
+#pragma warning restore 1591
