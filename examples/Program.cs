@@ -1,0 +1,20 @@
+using System;
+using System.Linq;
+
+namespace Examples
+{
+    // Plays the host of one library: mono bin/Examples/Examples.exe NAME ...
+    static class Program
+    {
+        static int Main(string[] args)
+        {
+            string[] rest = args.Skip(1).ToArray();
+            switch (args.Length > 0 ? args[0] : "")
+            {
+                default:
+                    Console.Error.WriteLine("usage: Examples.exe dg|pubchem|evvitec|thumbnail|jni|autonom ...");
+                    return 2;
+            }
+        }
+    }
+}
