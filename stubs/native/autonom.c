@@ -89,7 +89,7 @@ int AutoNomName(const char *molStructure, const char *structureFormat, const cha
     for (i = 0; i < nbonds; i++) {
         if (!(p = next_line(p)) || sscanf(p, "%3d%3d%3d", &a1, &a2, &order) != 3
             || a1 < 1 || a2 < 1 || a1 > natoms || a2 > natoms) goto unreadable;
-        order = order > 3 ? 1 : order;
+        order = order == 4 ? 3 : 2 * order;   /* in half bonds: aromatic is one and a half */
         used[a1 - 1] += order;
         used[a2 - 1] += order;
     }
@@ -97,7 +97,7 @@ int AutoNomName(const char *molStructure, const char *structureFormat, const cha
     for (i = 0; i < natoms; i++) {
         count(symbol[i], 1);
         for (k = 0; k < (int)(sizeof valences / sizeof *valences); k++)
-            if (strcmp(symbol[i], valence_symbols[k]) == 0 && valences[k] > used[i]) count("H", valences[k] - used[i]);
+            if (strcmp(symbol[i], valence_symbols[k]) == 0 && 2 * valences[k] > used[i]) count("H", valences[k] - (used[i] + 1) / 2);
     }
     /* Hill order: carbon, hydrogen, then the rest alphabetically. */
     if (find("C") >= 0) { write_element(find("C"), beilsteinName, casName); write_element(find("H"), beilsteinName, casName); }
