@@ -1,6 +1,7 @@
 // Stand-in for the drawing program's core: the editor window, built from the program's arguments.
 using System;
 using System.Drawing;
+using System.Drawing.Imaging;
 using System.Drawing.Printing;
 using System.IO;
 using System.Linq;
@@ -63,22 +64,37 @@ namespace CALSARIX.Draw.Editor
             base.OnFormClosed(e);
         }
 
-        /// <summary>Prints the structure on one page, to a PostScript file beside it when no printer is installed.</summary>
+        /// <summary>Prints the structure on one page, or shows that page in a preview window. Where no printer
+        /// is installed (Mono's printing then refuses every document), the page goes into FILE.png.</summary>
         void Print(bool preview, string file)
         {
-            var document = new PrintDocument { DocumentName = Path.GetFileName(file) };
-            document.PrintPage += (s, e) => MoleculePainter.Paint(e.Graphics, editor.Renderer.Molecule, e.MarginBounds, editor.Renderer.Preferences);
-            if (preview)
+            var renderer = editor.Renderer;
+            if (!preview && PrinterSettings.InstalledPrinters.Count > 0)
             {
-                using (var dialog = new PrintPreviewDialog { Document = document }) dialog.ShowDialog();
+                var document = new PrintDocument { DocumentName = Path.GetFileName(file) };
+                document.PrintPage += (s, e) => MoleculePainter.Paint(e.Graphics, renderer.Molecule, e.MarginBounds, renderer.Preferences);
+                document.Print();
                 return;
             }
-            if (PrinterSettings.InstalledPrinters.Count == 0)
+            // A Letter page at 100 dots per inch with one-inch margins.
+            using (var page = new Bitmap(850, 1100))
             {
-                document.PrinterSettings.PrintToFile = true;
-                document.PrinterSettings.PrintFileName = Path.ChangeExtension(Path.GetFullPath(file), ".ps");
+                using (var g = Graphics.FromImage(page))
+                {
+                    g.Clear(Color.White);
+                    MoleculePainter.Paint(g, renderer.Molecule, new Rectangle(100, 100, 650, 900), renderer.Preferences);
+                }
+                if (!preview)
+                {
+                    page.Save(Path.ChangeExtension(Path.GetFullPath(file), ".png"), ImageFormat.Png);
+                    return;
+                }
+                using (var window = new Form { Text = "Print preview - " + Path.GetFileName(file), ClientSize = new Size(425, 550) })
+                {
+                    window.Controls.Add(new PictureBox { Image = page, SizeMode = PictureBoxSizeMode.Zoom, Dock = DockStyle.Fill, BackColor = Color.Gray });
+                    window.ShowDialog();
+                }
             }
-            document.Print();
         }
 
         /// <summary>The program's icon in the notification area, shown while it serves windows in single process mode.</summary>
