@@ -15,7 +15,7 @@ namespace CALSARIX.Draw.DrawStandalone
     public class DrawInstanceList
     {
         private readonly List<DrawApp> windows = new List<DrawApp>();
-        private readonly ApplicationContext context = new ApplicationContext();
+        private ApplicationContext context;
         private readonly ManualResetEvent uiReady = new ManualResetEvent(false);
         private Control ui;
 
@@ -88,8 +88,10 @@ namespace CALSARIX.Draw.DrawStandalone
 
         private void Run()
         {
-            ui = new Control();
-            IntPtr created = ui.Handle;
+            var control = new Control();
+            IntPtr created = control.Handle;
+            ui = control;
+            context = new ApplicationContext();
             uiReady.Set();
             if (IsSingleProcessMode) DrawApp.DrawSystemTrayIcon.Show();
             Application.Run(context);

@@ -15,7 +15,7 @@ namespace CALSARIX.Draw.Renderer
     public class Renderer : Control
     {
         /// <summary>Pixels per drawing unit for object coordinates and the size fitted to a molecule.</summary>
-        const double Scale = 40;
+        const double PixelsPerUnit = 40;
 
         Molecule molecule = new Molecule();
         string fileName;
@@ -46,8 +46,8 @@ namespace CALSARIX.Draw.Renderer
             set { Molecule = MoleculeIO.ReadFile(value); fileName = value; }
         }
 
-        public double objectx(int x) => x / Scale;
-        public double objecty(int y) => -y / Scale;
+        public double objectx(int x) => x / PixelsPerUnit;
+        public double objecty(int y) => -y / PixelsPerUnit;
 
         /// <summary>Sizes the control to the structure's extent (reaction parts side by side) and a margin.</summary>
         public void AdjustSizeToMoleculeBoundingBox()
@@ -55,7 +55,7 @@ namespace CALSARIX.Draw.Renderer
             var parts = molecule.Reactants.Concat(molecule.Products).Concat(new[] { molecule }).Where(p => p.Atoms.Count > 0).ToList();
             double width = parts.Sum(p => p.Atoms.Max(a => a.X) - p.Atoms.Min(a => a.X)) + 3 * Math.Max(parts.Count - 1, 0);
             double height = parts.Select(p => p.Atoms.Max(a => a.Y) - p.Atoms.Min(a => a.Y)).DefaultIfEmpty(0).Max();
-            Size = new Size((int)((width + 2) * Scale), (int)((height + 2) * Scale));
+            Size = new Size((int)((width + 2) * PixelsPerUnit), (int)((height + 2) * PixelsPerUnit));
         }
 
         /// <summary>The drawing as an enhanced metafile of the control's size.</summary>
@@ -86,7 +86,7 @@ namespace CALSARIX.Draw.Renderer
                     using (var box = new RichTextBox { Rtf = text.rtf_text })
                     {
                         var size = g.MeasureString(box.Text, Preferences.ChemLabelFont);
-                        float x = (float)(text.Coords[0].x * Scale), y = (float)(-text.Coords[0].y * Scale);
+                        float x = (float)(text.Coords[0].x * PixelsPerUnit), y = (float)(-text.Coords[0].y * PixelsPerUnit);
                         x = Math.Max(bounds.Left, Math.Min(x, bounds.Right - size.Width));
                         y = Math.Max(bounds.Top, Math.Min(y, bounds.Bottom - size.Height));
                         g.DrawString(box.Text, Preferences.ChemLabelFont, brush, x, y);
