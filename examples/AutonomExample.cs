@@ -21,10 +21,10 @@ namespace Examples
             string molfile = Path.GetFullPath(args[0]);
             // The install folder the build laid out (install/Addins/AutoNom holds the library and a
             // dictionary), or one made without the dictionary or without both.
-            string install = Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "install");
+            string install = Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "install"), bare = null;
             if (args.Contains("--no-dictionary") || args.Contains("--no-autonom"))
             {
-                string bare = Path.Combine(Path.GetTempPath(), "autonom-example-" + Guid.NewGuid().ToString("N"));
+                bare = Path.Combine(Path.GetTempPath(), "autonom-example-" + Guid.NewGuid().ToString("N"));
                 Directory.CreateDirectory(Path.Combine(bare, "Addins", "AutoNom"));
                 if (args.Contains("--no-dictionary"))
                     File.Copy(Path.Combine(install, "Addins", "AutoNom", "AutoNom.dll"), Path.Combine(bare, "Addins", "AutoNom", "AutoNom.dll"));
@@ -47,6 +47,11 @@ namespace Examples
                     Console.WriteLine("Label added: " + box.Text.TrimEnd());
             Console.WriteLine("Undo calls: " + string.Join(", ", editor.UndoManager.BlockCalls));
             Console.WriteLine("Undo steps: " + string.Join(", ", editor.UndoManager.Edits));
+            if (bare != null)
+            {
+                Environment.CurrentDirectory = Path.GetTempPath();
+                Directory.Delete(bare, true);
+            }
             return 0;
         }
     }
