@@ -798,7 +798,7 @@ public class HeadlessRendererDemo : System.Windows.Forms.Form
 		{
 			fileType = CALSARIX.Draw.HeadlessRenderer.StructureType.StARC;
 			byte[]  bytes;
-			FileStream reader = new FileStream(fileName, FileMode.Open);
+			FileStream reader = new FileStream(openFileDialog.FileName, FileMode.Open);
 			// The array is one byte longer than the file, so its last byte stays zero.
 			bytes = new byte[(int)(reader.Length + 1)];
 			reader.Read(bytes, 0, (int)reader.Length);
@@ -810,7 +810,7 @@ public class HeadlessRendererDemo : System.Windows.Forms.Form
 		{ 	//754613 changed from Stream reader to StreamReader
 			string data;
 			// Text files are decoded with DrawUtil.Encoding.
-			StreamReader reader = new StreamReader(fileName, DrawUtil.Encoding);
+			StreamReader reader = new StreamReader(openFileDialog.FileName, DrawUtil.Encoding);
 			data = reader.ReadToEnd();
 			reader.Close();
 			StructureData = data;
