@@ -9,6 +9,7 @@ using CALSARIX.Draw.Chemistry.IO;
 using CALSARIX.Draw.Renderer.Preferences;
 using CALSARIX.Draw.Rendering;
 using CALSARIX.Draw.Rendering.Canvas;
+using CALSARIX.Draw.Utils;
 
 namespace CALSARIX.Draw.HeadlessRenderer
 {
@@ -33,7 +34,7 @@ namespace CALSARIX.Draw.HeadlessRenderer
         {
             Molecule m = Read(data, type);
             RectangleF all = new RectangleF(offset, size), bounds = all;
-            if (!AutoSizeStructure && m.Atoms.Count + m.Reactants.Count > 0)
+            if (!AutoSizeStructure && !m.IsEmpty)
             {
                 using (var back = new SolidBrush(Preferences.BackColor)) g.FillRectangle(back, all);
                 SizeF natural = NaturalSize(m);
@@ -76,13 +77,11 @@ namespace CALSARIX.Draw.HeadlessRenderer
                 case StructureType.SMILES: return StructureText.ReadSmiles(((string)data).Trim().Split(' ', '\t', '\r', '\n')[0]);
                 case StructureType.ChemicalMDLSKC: return StructureText.ReadSkc(Bytes(data));
                 case StructureType.ChemicalMDLCXN: return StructureText.ReadCdx(Bytes(data));
-                default: return StructureText.ReadMolfile(data as string ?? DrawUtilText(data));
+                default: return StructureText.ReadMolfile(data as string ?? DrawUtil.Encoding.GetString((byte[])data));
             }
         }
 
-        static byte[] Bytes(object data) => data as byte[] ?? Utils.DrawUtil.Encoding.GetBytes((string)data);
-
-        static string DrawUtilText(object data) => Utils.DrawUtil.Encoding.GetString((byte[])data);
+        static byte[] Bytes(object data) => data as byte[] ?? DrawUtil.Encoding.GetBytes((string)data);
 
         // 30 pixels per bond length plus a margin, for a molecule or the row of a reaction's parts.
         static SizeF NaturalSize(Molecule m)
