@@ -1,0 +1,8 @@
+using System;
+
+namespace com.evvitec.Abstracts
+{
+	internal abstract class IFile
+	{
+	}
+}
