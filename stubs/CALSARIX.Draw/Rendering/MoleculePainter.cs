@@ -44,7 +44,8 @@ namespace CALSARIX.Draw.Rendering
             var ys = parts.SelectMany(p => p.mol.Atoms.Select(a => a.Y + p.dy)).DefaultIfEmpty(0).ToList();
             double minx = xs.DefaultIfEmpty(0).Min(), maxx = xs.DefaultIfEmpty(0).Max(), miny = ys.Min(), maxy = ys.Max();
             float margin = Math.Min(bounds.Width, bounds.Height) * 0.1f + 2;
-            double scale = Math.Min((bounds.Width - 2 * margin) / Math.Max(maxx - minx, 1), (bounds.Height - 2 * margin) / Math.Max(maxy - miny, 1));
+            // one bond length more each way leaves room for the atom labels
+            double scale = Math.Min((bounds.Width - 2 * margin) / (maxx - minx + 1), (bounds.Height - 2 * margin) / (maxy - miny + 1));
             scale = Math.Max(1, Math.Min(scale, 60));
             float cx = bounds.X + bounds.Width / 2, cy = bounds.Y + bounds.Height / 2;
             PointF ToScreen(double x, double y) =>
@@ -61,7 +62,8 @@ namespace CALSARIX.Draw.Rendering
                 foreach (var (mol, dx, dy) in parts)
                 {
                     var pts = mol.Atoms.Select(a => ToScreen(a.X + dx, a.Y + dy)).ToArray();
-                    foreach (var b in mol.Bonds) DrawBond(g, pen, pts[b.Atom1], pts[b.Atom2], b.Order, (float)scale);
+                    var centre = new PointF(pts.Average(p => p.X), pts.Average(p => p.Y));
+                    foreach (var b in mol.Bonds) DrawBond(g, pen, pts[b.Atom1], pts[b.Atom2], b.Order, (float)scale, centre);
                     for (int i = 0; i < mol.Atoms.Count; i++)
                     {
                         string label = Label(mol, i, prefs.HydrogenDisplayMode);
@@ -82,11 +84,13 @@ namespace CALSARIX.Draw.Rendering
             }
         }
 
-        static void DrawBond(Graphics g, Pen pen, PointF a, PointF b, int order, float scale)
+        /// <summary>Draws a bond; the second line of an aromatic bond stands on the side of the molecule's centre.</summary>
+        static void DrawBond(Graphics g, Pen pen, PointF a, PointF b, int order, float scale, PointF centre)
         {
             float dx = b.X - a.X, dy = b.Y - a.Y, len = (float)Math.Sqrt(dx * dx + dy * dy);
             if (len < 0.001f) return;
             float ox = -dy / len * scale * 0.12f, oy = dx / len * scale * 0.12f;
+            if (ox * (centre.X - a.X) + oy * (centre.Y - a.Y) < 0) { ox = -ox; oy = -oy; }
             if (order == 2) { Line(g, pen, a, b, ox / 2, oy / 2); Line(g, pen, a, b, -ox / 2, -oy / 2); return; }
             g.DrawLine(pen, a, b);
             if (order == 3) { Line(g, pen, a, b, ox, oy); Line(g, pen, a, b, -ox, -oy); }
