@@ -1,5 +1,6 @@
 // Stand-in for the outside SOAP services: hosts every public WebService class of this assembly at /<ClassName>.asmx.
 using System;
+using System.Diagnostics;
 using System.IO;
 using System.Linq;
 using System.Threading;
@@ -16,7 +17,8 @@ namespace StubServices
             int at = Array.IndexOf(args, "--port");
             int port = at >= 0 && at + 1 < args.Length ? int.Parse(args[at + 1]) : 8731;
             // ASP.NET needs a physical folder: the .asmx files, and bin/ with this program and its data files.
-            string root = Path.Combine(Path.GetTempPath(), "StubServices-" + port);
+            string root = Path.Combine(Path.GetTempPath(), "StubServices-" + Process.GetCurrentProcess().Id);
+            if (Directory.Exists(root)) Directory.Delete(root, true);
             Directory.CreateDirectory(Path.Combine(root, "bin"));
             foreach (string file in Directory.GetFiles(AppDomain.CurrentDomain.BaseDirectory))
                 File.Copy(file, Path.Combine(root, "bin", Path.GetFileName(file)), true);
