@@ -16,8 +16,12 @@ namespace StubServices
         {
             int at = Array.IndexOf(args, "--port");
             int port = at >= 0 && at + 1 < args.Length ? int.Parse(args[at + 1]) : 8731;
+            // Host folders of earlier runs that were killed are removed.
+            foreach (string old in Directory.GetDirectories(Path.GetTempPath(), "StubServicesHost-*"))
+                if (int.TryParse(Path.GetFileName(old).Substring(17), out int pid) && !Process.GetProcesses().Any(p => p.Id == pid))
+                    Directory.Delete(old, true);
             // ASP.NET needs a physical folder: the .asmx files, and bin/ with this program and its data files.
-            string root = Path.Combine(Path.GetTempPath(), "StubServices-" + Process.GetCurrentProcess().Id);
+            string root = Path.Combine(Path.GetTempPath(), "StubServicesHost-" + Process.GetCurrentProcess().Id);
             if (Directory.Exists(root)) Directory.Delete(root, true);
             Directory.CreateDirectory(Path.Combine(root, "bin"));
             foreach (string file in Directory.GetFiles(AppDomain.CurrentDomain.BaseDirectory))
