@@ -12,6 +12,7 @@ namespace Examples
             switch (args.Length > 0 ? args[0] : "")
             {
                 case "dg": return DGExample.Run(rest);
+                case "pubchem": return PubChemExample.Run(rest);
                 case "evvitec": return EvvitecExample.Run(rest);
                 default:
                     Console.Error.WriteLine("usage: Examples.exe dg|pubchem|evvitec|thumbnail|jni|autonom ...");
