@@ -19,7 +19,7 @@ namespace StubServices
             // Host folders of earlier runs that were killed are removed.
             foreach (string old in Directory.GetDirectories(Path.GetTempPath(), "StubServicesHost-*"))
                 if (int.TryParse(Path.GetFileName(old).Substring(17), out int pid) && !Process.GetProcesses().Any(p => p.Id == pid))
-                    Directory.Delete(old, true);
+                    try { Directory.Delete(old, true); } catch (IOException) { }   // another run may be removing it too
             // ASP.NET needs a physical folder: the .asmx files, and bin/ with this program and its data files.
             string root = Path.Combine(Path.GetTempPath(), "StubServicesHost-" + Process.GetCurrentProcess().Id);
             if (Directory.Exists(root)) Directory.Delete(root, true);
