@@ -11,6 +11,8 @@ namespace Examples
             string[] rest = args.Skip(1).ToArray();
             switch (args.Length > 0 ? args[0] : "")
             {
+                case "dg": return DGExample.Run(rest);
+                case "pubchem": return PubChemExample.Run(rest);
                 case "evvitec": return EvvitecExample.Run(rest);
                 case "thumbnail": return ThumbnailExample.Run(rest);
                 default:
