@@ -11,6 +11,7 @@ namespace Examples
             string[] rest = args.Skip(1).ToArray();
             switch (args.Length > 0 ? args[0] : "")
             {
+                case "jni": return JniExample.Run(rest);
                 default:
                     Console.Error.WriteLine("usage: Examples.exe dg|pubchem|evvitec|thumbnail|jni|autonom ...");
                     return 2;
