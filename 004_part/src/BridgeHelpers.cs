@@ -34,8 +34,10 @@ internal partial class BridgeModule {
     // MaxValue: no DllMain or vcclrit reason is known.
     internal static uint __native_dllmain_reason = uint.MaxValue;
     internal static uint __native_vcclrit_reason = uint.MaxValue;
-    internal static unsafe delegate*<void>* __onexitbegin_m;
-    internal static unsafe delegate*<void>* __onexitend_m;
+    // The exit list's encoded begin and end, held as void*: Mono 6.8's JIT aborts on methods that use
+    // pointer-to-function-pointer types.
+    internal static unsafe void* __onexitbegin_m;
+    internal static unsafe void* __onexitend_m;
     internal static uint __exit_list_size;
     private static readonly nint pointerCookie = new Random().Next(1, int.MaxValue);
 
@@ -117,16 +119,16 @@ internal partial class BridgeModule {
         if (TryEnterLock()) {
             try {
                 if (__onexitbegin_m != null) {
-                    var begin = (delegate*<void>*)_decode_pointer(__onexitbegin_m);
-                    var end = (delegate*<void>*)_decode_pointer(__onexitend_m);
-                    long used = end - begin;
-                    if (used == __exit_list_size) {
-                        begin = (delegate*<void>*)Marshal.ReAllocHGlobal((IntPtr)begin, (IntPtr)(2 * used * sizeof(delegate*<void>))).ToPointer();
-                        __exit_list_size = (uint)(2 * used);
+                    var begin = (void**)_decode_pointer(__onexitbegin_m);
+                    long used = (void**)_decode_pointer(__onexitend_m) - begin;
+                    // The size counts the 4-byte slots _initatexit_m allocates, so a 64-bit pointer takes two.
+                    if ((used + 1) * sizeof(void*) > __exit_list_size * 4) {
+                        __exit_list_size *= 2;
+                        begin = (void**)Marshal.ReAllocHGlobal((IntPtr)begin, (IntPtr)(__exit_list_size * 4)).ToPointer();
                     }
-                    begin[used] = func;
-                    __onexitbegin_m = (delegate*<void>*)_encode_pointer(begin);
-                    __onexitend_m = (delegate*<void>*)_encode_pointer(begin + used + 1);
+                    begin[used] = (void*)func;
+                    __onexitbegin_m = _encode_pointer(begin);
+                    __onexitend_m = _encode_pointer(begin + used + 1);
                     result = 0;
                 }
             } finally {
@@ -137,28 +139,35 @@ internal partial class BridgeModule {
     }
 
     // Runs a list's entries in reverse order of registration, frees it and gives back the lock reference its set-up took.
-    private static unsafe void RunExitList(ref delegate*<void>* encodedBegin, ref delegate*<void>* encodedEnd, ref uint size) {
+    private static unsafe void RunExitList(void* encodedBegin, void* encodedEnd) {
         if (encodedBegin == null) {
             return;
         }
-        var begin = (delegate*<void>*)_decode_pointer(encodedBegin);
-        var end = (delegate*<void>*)_decode_pointer(encodedEnd);
-        encodedBegin = null;
-        encodedEnd = null;
-        size = 0;
+        var begin = (void**)_decode_pointer(encodedBegin);
+        var end = (void**)_decode_pointer(encodedEnd);
         while (--end >= begin) {
-            (*end)();
+            ((delegate*<void>)*end)();
         }
         Marshal.FreeHGlobal((IntPtr)begin);
         ReleaseLock();
     }
 
     internal static unsafe void _exit_callback() {
-        RunExitList(ref __onexitbegin_m, ref __onexitend_m, ref __exit_list_size);
+        void* begin = __onexitbegin_m;
+        void* end = __onexitend_m;
+        __onexitbegin_m = null;
+        __onexitend_m = null;
+        __exit_list_size = 0;
+        RunExitList(begin, end);
     }
 
     internal static unsafe void _app_exit_callback() {
-        RunExitList(ref __onexitbegin_app_domain, ref __onexitend_app_domain, ref __exit_list_size_app_domain);
+        void* begin = __onexitbegin_app_domain;
+        void* end = __onexitend_app_domain;
+        __onexitbegin_app_domain = null;
+        __onexitend_app_domain = null;
+        __exit_list_size_app_domain = 0;
+        RunExitList(begin, end);
     }
 
     internal static bool _is_appdomain_unload_known() {

@@ -105,10 +105,10 @@ public class JNIRendererClass
         }
     }
 
-    /// <summary>paintInto is the address of a width x height buffer of 32-bit ARGB pixels.</summary>
+    /// <summary>paintInto is the address of a width x height buffer of 32-bit premultiplied ARGB pixels.</summary>
     public void PaintInto(IntPtr paintInto)
     {
-        using (var bitmap = new Bitmap(width, height, width * 4, PixelFormat.Format32bppArgb, paintInto))
+        using (var bitmap = new Bitmap(width, height, width * 4, PixelFormat.Format32bppPArgb, paintInto))
         using (Graphics g = Graphics.FromImage(bitmap))
             MoleculePainter.Paint(g, molfile == null ? null : StructureText.ReadMolfile(molfile), new RectangleF(0, 0, width, height), prefs);
     }
