@@ -12,6 +12,7 @@ namespace Examples
             switch (args.Length > 0 ? args[0] : "")
             {
                 case "jni": return JniExample.Run(rest);
+                case "evvitec": return EvvitecExample.Run(rest);
                 default:
                     Console.Error.WriteLine("usage: Examples.exe dg|pubchem|evvitec|thumbnail|jni|autonom ...");
                     return 2;
