@@ -13,6 +13,7 @@ namespace Examples
             {
                 case "dg": return DGExample.Run(rest);
                 case "pubchem": return PubChemExample.Run(rest);
+                case "jni": return JniExample.Run(rest);
                 case "evvitec": return EvvitecExample.Run(rest);
                 case "thumbnail": return ThumbnailExample.Run(rest);
                 default:
