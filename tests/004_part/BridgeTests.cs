@@ -103,8 +103,13 @@ namespace Backend.Tests.JNIRendererBridge
             Task answer = Task.Run(() =>
             {
                 Form form;
-                while ((form = Application.OpenForms.Cast<Form>().FirstOrDefault(f => f.Visible && f.Text == "editor")) == null)
+                var deadline = DateTime.Now.AddSeconds(20);
+                while ((form = Application.OpenForms.Cast<Form>().FirstOrDefault(f => f.Visible && f.IsHandleCreated && !f.IsDisposed && f.Text == "editor")) == null)
+                {
+                    if (DateTime.Now > deadline) throw new TimeoutException("no editing window");
                     Thread.Sleep(20);
+                }
+                Thread.Sleep(100);
                 form.Invoke(new Action(() =>
                 {
                     if (text != null) form.Controls.OfType<TextBox>().Single().Text = text;
