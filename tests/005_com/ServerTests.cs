@@ -21,6 +21,7 @@ namespace Backend.Tests.Evvitec
         [Fact]
         public void Jobs5xSkipJobsWithoutEndpointOrInfo()
         {
+            System.Net.ServicePointManager.CertificatePolicy = null;
             PipelinePilotServer server = Login("5.x");
             var err = new StringWriter();
             TextWriter old = Console.Error;
@@ -29,6 +30,7 @@ namespace Backend.Tests.Evvitec
             try { jobs = server.GetAllJobs(); } finally { Console.SetError(old); }
 
             Assert.StartsWith("scientist-", server.ppSession.SessionID);
+            Assert.Same(com.evvitec.proxy.ssl.SecureLoginProviderFactory.GetInstance(), System.Net.ServicePointManager.CertificatePolicy);
             Assert.Equal(new[] { "5-1001", "5-1002" }, jobs.Select(j => j.JobID));
             Assert.Equal("Protocols/Examples/Similarity Search", jobs[1].ProtocolName);
             Assert.Same(JobStatus.Running, jobs[1].Status);

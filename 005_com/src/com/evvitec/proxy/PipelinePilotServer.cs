@@ -17,6 +17,8 @@ namespace com.evvitec.proxy {
         /// propagate.
         /// </summary>
         public PipelinePilotServer(string locatorEndpoint, string version, string name, string password) {
+            // The login and every later call check the server's certificate with the factory's policy.
+            System.Net.ServicePointManager.CertificatePolicy = ssl.SecureLoginProviderFactory.GetInstance();
             if (version == "4.5")
                 locator = new com.evvitec.Version4_5.Locator(locatorEndpoint);
             else if (version == "5" || version.StartsWith("5."))
