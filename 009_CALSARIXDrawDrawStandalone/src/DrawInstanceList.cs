@@ -48,11 +48,16 @@ namespace CALSARIX.Draw.DrawStandalone
             Run();
         }
 
-        /// <summary>Opens one more window for a later start's arguments, on the message loop's thread.</summary>
+        /// <summary>Opens one more window for a later start's arguments, on the message loop's thread;
+        /// a failure is shown to the user and leaves the open windows running.</summary>
         public void Start(string[] args)
         {
             uiReady.WaitOne();
-            ui.Invoke(new MethodInvoker(() => Add(new DrawApp(args)).Show()));
+            ui.Invoke(new MethodInvoker(() =>
+            {
+                try { Add(new DrawApp(args)).Show(); }
+                catch (Exception ex) { MessageBox.Show(ex.Message); }
+            }));
         }
 
         /// <summary>A new window bound to the hook; the caller shows it.</summary>

@@ -100,6 +100,21 @@ namespace Backend.Tests.DrawStandaloneTests
         }
 
         [Fact]
+        public void SecondStartWithAMissingFileKeepsTheOpenWindow()
+        {
+            StartUi();
+            DrawStandalone.SecondDrawInstanceStarted(new[] { mol });
+            var app = Windows().Single();
+            // closes the message box that reports the failure
+            using (new System.Threading.Timer(_ => { foreach (var f in Application.OpenForms.Cast<Form>().ToArray()) if (!(f is DrawApp) && f.Visible) f.BeginInvoke(new MethodInvoker(f.Close)); }, null, 500, 500))
+                Assert.True(System.Threading.Tasks.Task.Run(() => DrawStandalone.SecondDrawInstanceStarted(new[] { Path.Combine(Path.GetTempPath(), "missing-" + Guid.NewGuid().ToString("N") + ".mol") })).Wait(TimeSpan.FromSeconds(30)));
+
+            Assert.Equal(1, list.Size);
+            Assert.Same(app, Windows().Single());
+            Assert.True(app.Visible);
+        }
+
+        [Fact]
         public void BytesFromMolfileAreSkcAndRenderTakesOnlyCdx()
         {
             var draw = new DrawStandalone();
