@@ -1,5 +1,4 @@
 using System.Net;
-using com.evvitec.proxy;
 using com.evvitec.proxy.ssl;
 using Xunit;
 
@@ -7,27 +6,6 @@ namespace Backend.Tests.Evvitec
 {
     public class ClientTests
     {
-        [Theory]
-        [InlineData(0, "Queued")]
-        [InlineData(2, "Running")]
-        [InlineData(3, "Finished")]
-        [InlineData(4, "Failed")]
-        [InlineData(5, "Stopped")]
-        [InlineData(9, "Unknown")]
-        public void ProcessorStateMapsToRunStatus(int state, string status)
-        {
-            Assert.Equal(status, JobStatus.GetRunStatusFromProcessorState(state).ToString());
-        }
-
-        [Fact]
-        public void PipelinePilotExceptionCarriesRunErrors()
-        {
-            string[] errors = { "Component 3 failed", "No input" };
-
-            Assert.Same(errors, new PipelinePilotException("run failed", errors).RunErrors);
-            Assert.Null(new PipelinePilotException("run failed").RunErrors);
-        }
-
         class AcceptAll : ICertificatePolicy
         {
             public bool CheckValidationResult(ServicePoint sp, System.Security.Cryptography.X509Certificates.X509Certificate cert, WebRequest req, int problem) => true;

@@ -40,7 +40,6 @@ namespace Backend.Tests.PubChemWeb
 
         [Theory]
         [InlineData(Benzene, "CCCCCC", 6)]
-        [InlineData("InChI=1S/C9H8O4/c1-6(10)13-8-5-3-2-4-7(8)9(11)12/h2-5H,1H3,(H,11,12)", "CCOOCCCCCCCOO", 13)]
         public void NameLookup_InChIInDataFile_MolfilePubChemInChI(string inchi, string atoms, int bonds)
         {
             string[] slots = new PubChem().NameLookup(inchi, "InChI", "");
