@@ -838,7 +838,7 @@ public class HeadlessRendererDemo : System.Windows.Forms.Form
 	
 	private void menubgcolorclick(System.Object sender, System.EventArgs e)
 	{
-		colorDialog.ShowDialog();
+		if (colorDialog.ShowDialog() != DialogResult.OK) return;
 		// The grid shows the renderer that owns these preferences. It is refreshed because this
 		// change was made outside the grid.
 		headlessRenderer.Preferences.BackColor = colorDialog.Color;
@@ -855,7 +855,7 @@ public class HeadlessRendererDemo : System.Windows.Forms.Form
 	
 	private void menufgcolorclick(System.Object sender, System.EventArgs e)
 	{
-		 	colorDialog.ShowDialog();
+		 	if (colorDialog.ShowDialog() != DialogResult.OK) return;
 			headlessRenderer.Preferences.ForeColor = colorDialog.Color;
 		//757310 To avoid re-rendering time, store the bitmap image for paint dialog
 		if ( !(image == null))

@@ -76,13 +76,13 @@ namespace Backend.Tests.DemoHeadlessRenderer
             Assert.True(Count(Paint(), Dark) > 50);
         }
 
-        // The colour dialog is modal: a timer on this thread closes it, and the handler takes the colour it holds.
-        void PickColor(string handler, Color color)
+        // The colour dialog is modal: a timer on this thread ends it with OK or Cancel, and on OK the handler takes the colour it holds.
+        void PickColor(string handler, Color color, bool ok = true)
         {
             form.colorDialog.Color = color;
             using (var timer = new Timer { Interval = 200 })
             {
-                timer.Tick += (s, e) => { timer.Stop(); foreach (Form f in Application.OpenForms.Cast<Form>().ToArray()) if (f != form) f.Close(); };
+                timer.Tick += (s, e) => { timer.Stop(); foreach (Form f in Application.OpenForms.Cast<Form>().ToArray()) if (f != form) f.DialogResult = ok ? DialogResult.OK : DialogResult.Cancel; };
                 timer.Start();
                 Call(handler, null);
             }
@@ -97,6 +97,11 @@ namespace Backend.Tests.DemoHeadlessRenderer
             Bitmap bmp = Paint();
             Assert.Equal(Color.Yellow.ToArgb(), bmp.GetPixel(1, 1).ToArgb());
             Assert.True(Count(bmp, c => c.ToArgb() == Color.Blue.ToArgb()) > 20);
+
+            PickColor("menubgcolorclick", Color.Black, ok: false);
+            PickColor("menufgcolorclick", Color.Red, ok: false);
+            Assert.Equal(Color.Yellow, form.headlessRenderer.Preferences.BackColor);
+            Assert.Equal(Color.Blue, form.headlessRenderer.Preferences.ForeColor);
         }
 
         [Fact]
