@@ -74,6 +74,7 @@ namespace StructureFilePreview
 				// points the loop stops even if the text still overflows, so it always ends.
 				while (!found)
 				{
+					if (fnt != null) fnt.Dispose();
 					fnt = new Font("Arial", fontSize, FontStyle.Regular);
 					SizeF sf = gr.MeasureString(s, fnt);
 					// The text must fit strictly inside both dimensions. For example, a note
@@ -83,6 +84,7 @@ namespace StructureFilePreview
 					fontSize--;
 				}
 				gr.DrawString(s, fnt, SystemBrushes.WindowText, 0, 0);
+				fnt.Dispose();
 				gr.Dispose();
 			}
 			finally

@@ -59,10 +59,9 @@ namespace StructureFilePreview
 			}
 			catch (Exception ex)
 			{
-				// The exception text and then the stack trace each appear in their own dialog.
-				// Only after both are closed is the thumbnail drawn.
-				MessageBox.Show(ex.ToString());
-				MessageBox.Show(ex.StackTrace);
+				// The exception with its stack trace goes to the trace listeners; a dialog here
+				// would block the shell that asked for the thumbnail.
+				System.Diagnostics.Trace.WriteLine(ex.ToString());
 				// The fallback is a square bitmap left at its default background. Two red
 				// diagonals, corner to corner, form the cross.
 				image = new Bitmap(e.Width, e.Width);

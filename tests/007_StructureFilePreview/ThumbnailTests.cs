@@ -1,6 +1,7 @@
 using System;
 using System.Drawing;
 using System.IO;
+using System.Threading.Tasks;
 using CALSARIX.Draw.HeadlessRenderer;
 using Microsoft.Win32;
 using StructureFilePreview;
@@ -55,7 +56,7 @@ namespace Backend.Tests.StructureFilePreview
         }
 
         [Fact]
-        public void ExtensionGivesItsNoteForAFileThatCannotBeDrawn()
+        public void BothClassesGiveTheirFallbackForAFileThatCannotBeDrawn()
         {
             string file = Path.Combine(Path.GetTempPath(), Guid.NewGuid().ToString("N") + ".cdx");
             File.WriteAllText(file, "not a structure");
@@ -69,6 +70,12 @@ namespace Backend.Tests.StructureFilePreview
                     for (int y = 0; y < 20; y++)
                         if (note.GetPixel(x, y).GetBrightness() < 0.5) dark++;
                 Assert.True(dark > 20);
+
+                // the provider's red cross comes back with no dialog waiting for a click
+                var cross = Task.Run(() => new StructureFileThumbnailProvider().GetThumbnail(file, 40));
+                Assert.True(cross.Wait(TimeSpan.FromSeconds(20)));
+                Assert.Equal(Color.Red.ToArgb(), cross.Result.GetPixel(20, 20).ToArgb());
+                Assert.Equal(Color.Red.ToArgb(), cross.Result.GetPixel(30, 10).ToArgb());
             }
             finally { File.Delete(file); }
         }
