@@ -328,6 +328,8 @@ namespace BrisaNo.AddIn.AutoNom
 			mol = new Molecule();
 			mol.AddChild(skText);
 			editor.AppendStructureToEditor(mol);
+			rtfBox.Dispose();
+			ren.Dispose();
 		}//add to canvas
 		#endregion
 	}

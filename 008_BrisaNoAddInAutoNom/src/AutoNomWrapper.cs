@@ -33,10 +33,13 @@ namespace BrisaNo.AddIn.AutoNom
 		{
 			bool retVal = false;
 
+			// An empty or unset path fails the check; DirectoryInfo would throw on it.
+			if (String.IsNullOrEmpty(strPath))
+				return retVal;
+
 			DirectoryInfo finfo = new DirectoryInfo(strPath);
 
-			// A missing directory gives false rather than throwing, so an empty or unset path
-			// simply fails the check.
+			// A missing directory gives false rather than throwing.
 			if ((finfo.Exists) && (finfo.GetFiles(strAutoNomDictMask).Length > 0))
 			{
 				retVal = true;

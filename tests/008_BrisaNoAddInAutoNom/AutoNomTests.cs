@@ -92,6 +92,7 @@ namespace Backend.Tests.AutoNom
         public void NoDictionaryGivesCode310()
         {
             Lay("AutoNom.dll");
+            typeof(AutoNomWrapper).GetField("strInstallDir", BindingFlags.NonPublic | BindingFlags.Static).SetValue(null, ""); // no editor passed to InitMe yet
             var args = new object[] { File.ReadAllText(Path.Combine(data, "paracetamol.mol")), "MOLFILE", null, null, null, null };
             Assert.Equal(310, (int)Call("LocalAutoNomName", args));
             Assert.False((bool)typeof(AutoNomWrapper).GetField("bDictFound", BindingFlags.NonPublic | BindingFlags.Static).GetValue(null));
