@@ -37,6 +37,7 @@ namespace Backend.Tests.DGWeb
         [InlineData("alanine", "L-Alanine", "DG:  ACD XFRAE", "Name")]   // stored as "L-Alanine" first
         [InlineData("MFCD00036152", "Acetic acid", "DG: ACD", "CALSARIX Number")]
         [InlineData("BRN1720248", "L-Alanine", "DG: XFRAE", "BRN")]
+        [InlineData("Brn1720248", "L-Alanine", "DG: XFRAE", "BRN")]
         public void NameLookup_KnownTextOrId_StructureSourcesAndType(string text, string title, string sources, string type)
         {
             string[] slots = new DG().NameLookup(text, "", "internal");

@@ -130,7 +130,7 @@ namespace CALSARIX.Draw.StructureResolver.NameService.DGWeb
                     }
                     else if (strTextString.ToLower().StartsWith("brn"))
                     {
-                        srcID[0].compoundId = strTextString.Replace("BRN", "").Replace("brn", "");
+                        srcID[0].compoundId = strTextString.Substring(3);
                         srcID[0].datasource = Datasource.XFRAE;
                         strResults[2] = "BRN";
                     }
