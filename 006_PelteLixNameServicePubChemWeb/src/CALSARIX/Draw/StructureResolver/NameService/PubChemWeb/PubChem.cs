@@ -80,8 +80,9 @@ namespace CALSARIX.Draw.StructureResolver.NameService.PubChemWeb
                 }
                 return RetVal;
             }
-            catch
+            catch (Exception ex)
             {
+                Console.Error.WriteLine("Lookup of \"{0}\" failed: {1}", ChemText, ex.Message);
                 RetVal[0] = "";
                 return RetVal;
             }
