@@ -121,7 +121,7 @@ public class CJNIRenderer
   private delegate void _DrawFree();
 
   internal int __i;
-  private static System.Collections.Hashtable rmap = new System.Collections.Hashtable();
+  private static System.Collections.Hashtable rmap = System.Collections.Hashtable.Synchronized(new System.Collections.Hashtable());
   private static int __n = 0;
 
   /// <summary>
@@ -142,37 +142,34 @@ public class CJNIRenderer
   }
 
   public CJNIRenderer(string name, string prefsName, byte[] xmlConfiguration) {
-    // __n is read and incremented without a lock, so concurrent constructors can receive the same
-    // id and overwrite each other in rmap.
-    __i = __n++;
-    // The map keeps the wrapper reachable until destroy removes it, and get looks wrappers up by
-    // this id.
-    rmap[__i] = this;
+    // Interlocked gives concurrent constructors distinct ids.
+    __i = Interlocked.Increment(ref __n) - 1;
     // The configuration is wrapped in a stream so the renderer constructor can read it on the host
     // thread; a null array throws here, before any cross-thread call.
     object[] arr = new object[] { name, prefsName, new MemoryStream(xmlConfiguration) };
     // Invoke blocks until the renderer is built on the host thread, and exceptions raised there
     // are rethrown to this caller.
     invoker.Invoke(new _CJNIRenderer4(__CJNIRenderer4), arr);
+    // The map keeps the wrapper reachable until destroy removes it, and get looks wrappers up by
+    // this id; it is added only once the renderer is built.
+    rmap[__i] = this;
   }
   public CJNIRenderer(string name, string prefsName) {
-    __i = __n++;
-    rmap[__i] = this;
+    __i = Interlocked.Increment(ref __n) - 1;
     object[] arr = new object[] { name, prefsName };
     invoker.Invoke(new _CJNIRenderer3(__CJNIRenderer3), arr);
+    rmap[__i] = this;
   }
   public CJNIRenderer(string name) {
-    __i = __n++;
-    rmap[__i] = this;
+    __i = Interlocked.Increment(ref __n) - 1;
     object[] arr = new object[] { name };
     invoker.Invoke(new _CJNIRenderer2(__CJNIRenderer2), arr);
+    rmap[__i] = this;
   }
   public CJNIRenderer() {
-    __i = __n++;
-    rmap[__i] = this;
-    // Uses the wrapper's id even if creation fails, so a thrown constructor leaves an entry in
-    // rmap.
+    __i = Interlocked.Increment(ref __n) - 1;
     invoker.Invoke(new _CJNIRenderer1(__CJNIRenderer1));
+    rmap[__i] = this;
   }
   public void RestorePreferences() {
     invoker.Invoke(new _RestorePreferences(__RestorePreferences));
