@@ -155,8 +155,11 @@ namespace CALSARIX.Draw.DrawStandalone
                                     // The cast assumes a DWORD value; any other value type throws
                                     // and ends in the catch below with exit status 1.
                                     if (loadFromOLEObject != null) loadFromOLE = (int)loadFromOLEObject;
+                                    swMsl.Close();
                                 }
+                                swVelnorio.Close();
                             }
+                            sw.Close();
                         }
                     }
                     // With LoadFromOLE set to 1 no DrawApp is built here, and the process waits
@@ -239,6 +242,7 @@ namespace CALSARIX.Draw.DrawStandalone
             byte[] result = null;
             try
             {
+                if (rndr != null) rndr.Dispose();
                 rndr = new Renderer.Renderer();
 
                 int screenWidth = 1500, screenHeight = 1500;
@@ -311,6 +315,7 @@ namespace CALSARIX.Draw.DrawStandalone
             byte[] result = null;
             try
             {
+                if (rndr != null) rndr.Dispose();
                 rndr = new Renderer.Renderer();
 
                 int screenWidth = 1500, screenHeight = 1500;
@@ -450,8 +455,6 @@ namespace CALSARIX.Draw.DrawStandalone
             [In, MarshalAs(UnmanagedType.I4)] int DataFormatHint
             )
         {
-            // OLECDData is not cleared after use, so a later call with another format hint still
-            // sees the last CDX data.
             if (hook != null && hook.Activate()) return;
             switch (DataFormatHint)
             {
@@ -480,6 +483,11 @@ namespace CALSARIX.Draw.DrawStandalone
             {
                 System.Console.WriteLine(e.StackTrace);
                 MessageBox.Show(e.Message);
+            }
+            finally
+            {
+                // Cleared like the buffers of LoadFromOLE, so a later call never loads this CDX data.
+                OLECDData = null;
             }
         }
 

@@ -47,6 +47,10 @@ namespace CALSARIX.Draw.DrawStandalone
             string TName = "SingleDrawInstanceProxy";
             string fullURL = "ipc://" + session + "/" + TName;
 
+            // force consumers to wait for IPC: taken before the session mutex, so a launch that
+            // finds the session taken also finds this one until the server has registered IPC
+            Mutex syncMutex = new Mutex( initiallyOwned: true, name: session + "_init" );
+
             // Whoever creates the named mutex first becomes the server for this session key; every
             // other launch becomes a client.
             _TheMutex = new Mutex(initiallyOwned: true, name: session, createdNew: out _First);
@@ -59,15 +63,12 @@ namespace CALSARIX.Draw.DrawStandalone
                 {
                     // Runs only once, and only on the thread that registered the channel.
                     if (_TheMutex == null || _TheThread != Thread.CurrentThread) return;
-                    // dispose IPC objects
-                    RemotingServices.Unmarshal(_IObject); _IObject = null;
+                    // dispose IPC objects: the marshalled singleton is disconnected from remoting
+                    RemotingServices.Disconnect((MarshalByRefObject)RemotingServices.Unmarshal(_IObject)); _IObject = null;
                     ChannelServices.UnregisterChannel(_IChannel); _IChannel = null;
                     // release desktop session
                     _TheMutex.Close(); _TheMutex = null;
                 };
-
-                // force consumers to wait for IPC
-                Mutex syncMutex = new Mutex( initiallyOwned: true, name: session + "_init" );
 
                 // Register singleton server-channel/object pair here
                 // Only the current user's processes may connect to the pipe
@@ -85,6 +86,8 @@ namespace CALSARIX.Draw.DrawStandalone
             }
             else
             {
+                // only the server's handle keeps the init mutex while its IPC is in progress
+                syncMutex.Close();
                 // wait for IPC if that is in progress
                 for(;;)
                 {

@@ -169,6 +169,11 @@ namespace Backend.Tests.DrawStandaloneTests
 
             Assert.False(container.Released);
             Assert.Equal(4, StructureText.ReadSkc((byte[])container.Updated[0]).Atoms.Count);
+
+            // a later Load with a hint that keeps no data opens nothing, not the earlier CDX data
+            draw.Load(new Container(), Encoding.ASCII.GetBytes(File.ReadAllText(mol)), MoleculeIO.MOL_IN);
+            Assert.Empty(Windows());
+            Assert.Equal(0, list.Size);
         }
     }
 }
