@@ -78,7 +78,7 @@ namespace Backend.Tests.DemoHeadlessRenderer
 
         // The colour dialog is modal: a timer on this thread ends it with OK or Cancel, and on OK the handler takes the colour it holds.
         // Under Mono, after other tests' threads have run their own message loops, the dialog's loop sometimes ends at once, as if
-        // cancelled, before the timer ticks; the dialog is then opened again.
+        // cancelled, before the timer ticks; the dialog is then opened again, up to ten times.
         void PickColor(string handler, Color color, bool ok = true)
         {
             form.colorDialog.Color = color;
@@ -86,7 +86,7 @@ namespace Backend.Tests.DemoHeadlessRenderer
             using (var timer = new Timer { Interval = 200 })
             {
                 timer.Tick += (s, e) => { timer.Stop(); ended = true; foreach (Form f in Application.OpenForms.Cast<Form>().ToArray()) if (f != form) f.DialogResult = ok ? DialogResult.OK : DialogResult.Cancel; };
-                while (!ended)
+                for (int tries = 0; !ended && tries < 10; tries++)
                 {
                     timer.Start();
                     Call(handler, null);
