@@ -7,7 +7,7 @@ using Xunit;
 
 namespace Backend.Tests.Evvitec
 {
-    // The jobs of part 005 against the stand-in evvitec server.
+    // The evvitec client's jobs against the stand-in evvitec server.
     [Collection("Console")]
     public class ServerTests : IClassFixture<ServiceHost>
     {

@@ -19,7 +19,7 @@ namespace Backend.Tests.DrawStandaloneTests
     public class DrawStandaloneTests : IDisposable
     {
         const BindingFlags Private = BindingFlags.NonPublic | BindingFlags.Static;
-        static readonly string mol = Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "data", "008_BrisaNoAddInAutoNom", "paracetamol.mol");
+        static readonly string mol = Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "data", "BrisaNo.AddIn.AutoNom", "paracetamol.mol");
         static readonly DrawInstanceList list = (DrawInstanceList)typeof(DrawStandalone).GetField("instanceList", Private).GetValue(null);
         public class Container
         {

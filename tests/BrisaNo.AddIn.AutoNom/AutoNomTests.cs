@@ -18,7 +18,7 @@ namespace Backend.Tests.AutoNom
     [Collection("InstallDirectory")]
     public class AutoNomTests : IDisposable
     {
-        static readonly string data = Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "data", "008_BrisaNoAddInAutoNom");
+        static readonly string data = Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "data", "BrisaNo.AddIn.AutoNom");
         static readonly string builtInstall = Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "install");
         readonly string install = Path.Combine(Path.GetTempPath(), "autonom-" + Guid.NewGuid().ToString("N"));
         readonly string oldDirectory = Environment.CurrentDirectory;
