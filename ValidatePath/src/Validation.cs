@@ -92,8 +92,7 @@ namespace ValidatePath
 				if(isEntryValid == false)
 				{
 					//this may add command line argument with value(seperated by space)
-					string temp = strPath;
-					string [] tempStrings = temp.Split(' ');
+					string [] tempStrings = strPath.Split(' ');
 					int dataIndex;
 
 					dataIndex = tempStrings.Length - 1;
