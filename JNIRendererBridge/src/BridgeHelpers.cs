@@ -48,7 +48,7 @@ internal partial class BridgeModule {
         int id = env->GetIntField(obj, fid);
         if (id == 0) {
             CJNIRenderer renderer = new CJNIRenderer();
-            env->SetIntField(obj, fid, renderer.__i + 1);
+            env->SetIntField(obj, fid, renderer.id + 1);
             return renderer;
         }
         return CJNIRenderer.get(id - 1);

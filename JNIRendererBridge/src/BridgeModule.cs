@@ -156,9 +156,9 @@ internal partial class BridgeModule {
         if ((nativeInitialized != 0) && Interlocked.Exchange(ref unloadStarted, 1) == 0) {
             // The decrement is taken before the exit callback so that exactly one unloading domain
             // sees zero and runs the final cleanup after its own callbacks.
-            bool recentlyExecutedInAppDomainFinalExit = Interlocked.Decrement(ref moduleCount) == 0;
+            bool isLastModule = Interlocked.Decrement(ref moduleCount) == 0;
             _app_exit_callback();
-            if (recentlyExecutedInAppDomainFinalExit) {
+            if (isLastModule) {
                 RunFinalCleanup();
             }
         }
@@ -170,13 +170,13 @@ internal partial class BridgeModule {
         // Any exception during cleanup is wrapped together with the original load failure so
         // neither is lost.
         try {
-            bool recentlyExecutedInAppDomainFinalExit = Interlocked.Decrement(ref moduleCount) == 0;
+            bool isLastModule = Interlocked.Decrement(ref moduleCount) == 0;
             InvokeAppExitCallback();
-            if (recentlyExecutedInAppDomainFinalExit) {
+            if (isLastModule) {
                 RunFinalCleanup();
             }
-        } catch (Exception __finallyException0) {
-            ThrowNestedLoadException(innerException, __finallyException0);
+        } catch (Exception exception) {
+            ThrowNestedLoadException(innerException, exception);
         } catch {
             ThrowNestedLoadException(innerException, null);
         }
@@ -185,7 +185,7 @@ internal partial class BridgeModule {
     [DebuggerStepThrough]
     [ReliabilityContract(Consistency.WillNotCorruptState, Cer.Success)]
     internal static unsafe void Initialize(LanguageSupport* i) {
-        bool cppModuleIsBeingLoadedDynamically = false;
+        bool countIncremented = false;
         RuntimeHelpers.PrepareConstrainedRegions();
         try {
             SetHandleTarget((StringHandle*)i, "The C++ module failed to load.\n");
@@ -196,20 +196,20 @@ internal partial class BridgeModule {
                 // flag cannot be split by an asynchronous abort; the flag tells the handlers below
                 // whether the count must be undone.
                 Interlocked.Increment(ref moduleCount);
-                cppModuleIsBeingLoadedDynamically = true;
+                countIncremented = true;
             }
             LoadModule(i);
-        } catch (Exception __finallyException0) {
+        } catch (Exception exception) {
             // Only undo the increment if it happened, otherwise moduleCount would drop below the
             // number of loaded modules.
-            if (cppModuleIsBeingLoadedDynamically) {
-                CleanupAfterFailure(i, __finallyException0);
+            if (countIncremented) {
+                CleanupAfterFailure(i, exception);
             }
             // The handle text names the stage that was running when loading failed, since each
             // stage overwrites it before it starts.
-            ThrowLoadException(GetHandleTarget((StringHandle*)i), __finallyException0);
+            ThrowLoadException(GetHandleTarget((StringHandle*)i), exception);
         } catch {
-            if (cppModuleIsBeingLoadedDynamically) {
+            if (countIncremented) {
                 CleanupAfterFailure(i, null);
             }
             ThrowLoadException(GetHandleTarget((StringHandle*)i), null);
@@ -236,16 +236,16 @@ internal partial class BridgeModule {
 
     [DebuggerStepThrough]
     internal static unsafe void FreeHandle(StringHandle* i) {
-        var cppCriticalSectionInfo = new IntPtr(*(int*)i);
-        var gcHandle = (GCHandle)cppCriticalSectionInfo;
+        var handlePtr = new IntPtr(*(int*)i);
+        var gcHandle = (GCHandle)handlePtr;
         gcHandle.Free();
         *(int*)i = 0;
     }
 
     [DebuggerStepThrough]
     internal static unsafe StringHandle* SetHandleTarget(StringHandle* i, string text) {
-        var cppCriticalSectionInfo = new IntPtr(*(int*)i);
-        var gcHandle = (GCHandle)cppCriticalSectionInfo;
+        var handlePtr = new IntPtr(*(int*)i);
+        var gcHandle = (GCHandle)handlePtr;
         // Setting the target keeps the message string alive while the handle exists; the handle
         // must have been allocated by AllocHandle first.
         gcHandle.Target = text;
@@ -253,8 +253,8 @@ internal partial class BridgeModule {
     }
 
     internal static unsafe string GetHandleTarget(StringHandle* i) {
-        var cppCriticalSectionInfo = new IntPtr(*(int*)i);
-        var gcHandle = (GCHandle)cppCriticalSectionInfo;
+        var handlePtr = new IntPtr(*(int*)i);
+        var gcHandle = (GCHandle)handlePtr;
         return (string)gcHandle.Target;
     }
 
@@ -278,9 +278,9 @@ internal partial class BridgeModule {
         // The first caller creates the lock object and resets the count; every call, including the
         // first, adds one reference, so each InitLock must be paired with ReleaseLock.
         if (!HasLock()) {
-            var cppCriticalSectionCookie = new object();
+            var lockObject = new object();
             lockHandle = null;
-            SetLockObject(cppCriticalSectionCookie);
+            SetLockObject(lockObject);
             lockRefCount = 0;
         }
         lockRefCount++;
@@ -329,32 +329,30 @@ internal partial class BridgeModule {
 
     [DebuggerStepThrough]
     internal static unsafe int _initatexit_m() {
-        bool knownSlotCookie = true;
-        int enqueueResult = 0;
+        int result = 0;
         // The list is only allocated when the lock exists; on failure this returns 0 and the begin
         // and end pointers are left unset.
-        if (InitLock() == knownSlotCookie) {
+        if (InitLock()) {
             // Room for 0x20 exit slots: 0x80 bytes holds 32 four-byte pointers, matching the
             // 32-bit pointer stores used elsewhere in this module.
-            IntPtr pAtExitPerThreadQueue = Marshal.AllocHGlobal(0x80);
+            IntPtr exitList = Marshal.AllocHGlobal(0x80);
             // The stored begin pointer is encoded, so any reader must decode it before
             // dereferencing; begin equal to end marks an empty list.
-            __onexitbegin_m = (delegate*<void>*)_encode_pointer(pAtExitPerThreadQueue.ToPointer());
+            __onexitbegin_m = (delegate*<void>*)_encode_pointer(exitList.ToPointer());
             __onexitend_m = __onexitbegin_m;
             __exit_list_size = 0x20;
-            enqueueResult = 1;
+            result = 1;
         }
-        return enqueueResult;
+        return result;
     }
 
     [DebuggerStepThrough]
     internal static unsafe int _initatexit_app_domain() {
-        bool knownSlotCookie = true;
         // Unlike the module-level version, this returns 1 even when the lock could not be created
         // and no list was allocated.
-        if (InitLock() == knownSlotCookie) {
-            IntPtr pAtExitPerThreadQueue = Marshal.AllocHGlobal(0x80);
-            __onexitbegin_app_domain = (delegate*<void>*)_encode_pointer(pAtExitPerThreadQueue.ToPointer());
+        if (InitLock()) {
+            IntPtr exitList = Marshal.AllocHGlobal(0x80);
+            __onexitbegin_app_domain = (delegate*<void>*)_encode_pointer(exitList.ToPointer());
             __onexitend_app_domain = __onexitbegin_app_domain;
             __exit_list_size_app_domain = 0x20;
         }
@@ -370,14 +368,13 @@ internal partial class BridgeModule {
     internal static unsafe delegate*<void*> ResolveMethodAddress(delegate*<void*> methodToken) {
         ModuleHandle moduleHandle = GetThisModuleHandle();
         // The pointer value is read as a metadata token of this module, not as an address.
-        RuntimeMethodHandle methodHandle2 = moduleHandle.ResolveMethodHandle((int)methodToken);
-        IntPtr methodAddress = methodHandle2.GetFunctionPointer();
+        RuntimeMethodHandle methodHandle = moduleHandle.ResolveMethodHandle((int)methodToken);
+        IntPtr methodAddress = methodHandle.GetFunctionPointer();
         return (delegate*<void*>)methodAddress.ToPointer();
     }
 
     internal static unsafe AFX_MSGMAP* GetThisMessageMap(CJNIRendererBridgeApp* i) {
-        AFX_MSGMAP* entries = CWinApp_GetThisMessageMap();
-        return entries;
+        return CWinApp_GetThisMessageMap();
     }
 
     internal static unsafe void CJNIRendererBridgeApp_Destructor(CJNIRendererBridgeApp* i) {
@@ -386,8 +383,7 @@ internal partial class BridgeModule {
 
     internal static unsafe int InitInstance(CJNIRendererBridgeApp* i) {
         CWinApp_InitInstance((CWinApp*)i);
-        int result = 1;
-        return result;
+        return 1;
     }
 
     internal static unsafe void Java_com_rallebex_draw_JMolRendererCom_initializeCOM(JNIEnv_* env, _jobject* obj) {
@@ -417,8 +413,7 @@ internal partial class BridgeModule {
             returnBoolean = 1;
         }
 
-        byte result = returnBoolean;
-        return result;
+        return returnBoolean;
     }
 
     internal static unsafe byte Java_com_rallebex_draw_JMolRendererCom_pasteFromClipboardCOM(JNIEnv_* env, _jobject* obj) {
@@ -429,20 +424,18 @@ internal partial class BridgeModule {
             isPasted = 1;
         }
 
-        byte result = isPasted;
-        return result;
+        return isPasted;
     }
 
     internal static unsafe byte Java_com_rallebex_draw_JMolRendererCom_canPasteFromClipboardCOM(JNIEnv_* env, _jobject* obj) {
         CJNIRenderer renderer = null;
-        byte isPaste = 0;
+        byte canPaste = 0;
         renderer = getRenderer(env, obj);
         if (renderer != null && renderer.CanPasteFromClipboard()) {
-            isPaste = 1;
+            canPaste = 1;
         }
 
-        byte result = isPaste;
-        return result;
+        return canPaste;
     }
 
     internal static unsafe void Java_com_rallebex_draw_JMolRendererCom_setWidthCOM(JNIEnv_* env, _jobject* obj, int width) {
@@ -469,8 +462,7 @@ internal partial class BridgeModule {
             returnBoolean = ((byte)(renderer.IsReaction() ? 1 : 0));
         }
 
-        byte result = returnBoolean;
-        return result;
+        return returnBoolean;
     }
 
     internal static unsafe byte Java_com_rallebex_draw_JMolRendererCom_getUseLocalXMLConfigCOM(JNIEnv_* env, _jobject* obj) {
@@ -481,31 +473,23 @@ internal partial class BridgeModule {
             returnBoolean = ((byte)(renderer.GetUseLocalXMLConfig() ? 1 : 0));
         }
 
-        byte result = returnBoolean;
-        return result;
+        return returnBoolean;
     }
 
     internal static unsafe void Java_com_rallebex_draw_JMolRendererCom_setUseLocalXMLConfigCOM(JNIEnv_* env, _jobject* obj, byte val) {
         CJNIRenderer renderer = null;
         renderer = getRenderer(env, obj);
         if (renderer != null) {
-            bool val2 = false;
             // Any nonzero JNI boolean byte counts as true, not only 1.
-            if (val != 0) {
-                val2 = true;
-            }
-
-            renderer.SetUseLocalXMLConfig(val2);
+            renderer.SetUseLocalXMLConfig(val != 0);
         }
     }
 
     internal static unsafe _jstring* Java_com_rallebex_draw_JMolRendererCom_getPreferenceCOM(JNIEnv_* env, _jobject* obj, _jstring* prefName) {
         CJNIRenderer renderer = null;
-        string prefValueStr;
+        string prefValueStr = null;
         _jstring* prefValue = null;
         string prefNameStr = null;
-        prefValueStr = null;
-        prefValue = null;
         renderer = getRenderer(env, obj);
         // A null name or missing renderer returns a null Java string rather than throwing.
         if (renderer != null && prefName != null) {
@@ -530,8 +514,7 @@ internal partial class BridgeModule {
             }
         }
 
-        _jstring* result = prefValue;
-        return result;
+        return prefValue;
     }
 
     internal static unsafe byte Java_com_rallebex_draw_JMolRendererCom_setPreferenceCOM(JNIEnv_* env, _jobject* obj, _jstring* prefName, _jstring* prefValue) {
@@ -549,8 +532,7 @@ internal partial class BridgeModule {
             success = ((byte)(renderer.SetPreference(prefNameStr, prefValueStr) ? 1 : 0));
         }
 
-        byte result = success;
-        return result;
+        return success;
     }
 
     internal static unsafe void CJNIRenderer_Dump(CObject* i, CDumpContext* dc) {
@@ -567,7 +549,6 @@ internal partial class BridgeModule {
     }
 
     internal static int _AfxInitManaged() {
-        int result = 0;
-        return result;
+        return 0;
     }
 }

@@ -25,42 +25,34 @@ public class CJNIRenderer
     wrappedRenderer.RestorePreferences();
   }
   private bool __SetPreferences(byte[] prefs) {
-    bool ret = (wrappedRenderer.SetPreferences(prefs));
-    return ret;
+    return wrappedRenderer.SetPreferences(prefs);
   }
   private void __SetConfigurationXML(byte[] config) {
     wrappedRenderer.ConfigurationXML = config;
   }
   private bool __CopyToClipboard() {
-    bool ret = (wrappedRenderer.CopyToClipboard());
-    return ret;
+    return wrappedRenderer.CopyToClipboard();
   }
   private bool __PasteFromClipboard() {
-    bool ret = (wrappedRenderer.PasteFromClipboard());
-    return ret;
+    return wrappedRenderer.PasteFromClipboard();
   }
   private bool __CanPasteFromClipboard() {
-    bool ret = (wrappedRenderer.CanPasteFromClipboard());
-    return ret;
+    return wrappedRenderer.CanPasteFromClipboard();
   }
   private bool __SetStructureContents(byte[] content, string format) {
-    bool ret = (wrappedRenderer.SetStructureContents(content, format));
-    return ret;
+    return wrappedRenderer.SetStructureContents(content, format);
   }
   private bool __IsReaction() {
-    bool ret = (wrappedRenderer.IsReaction());
-    return ret;
+    return wrappedRenderer.IsReaction();
   }
   private byte[] __GetStructureContents(string format) {
-    byte[] ret = (wrappedRenderer.GetStructureContents(format));
-    return ret;
+    return wrappedRenderer.GetStructureContents(format);
   }
   private bool __FireEditor() {
     // The editor runs before DidStructureChange is read, so the result describes this editing
     // session.
     wrappedRenderer.FireEditor();
-    bool ret = (wrappedRenderer.DidStructureChange);
-    return ret;
+    return wrappedRenderer.DidStructureChange;
   }
   private void __DrawDone() {
     wrappedRenderer.DrawDone();
@@ -75,16 +67,13 @@ public class CJNIRenderer
     wrappedRenderer.UseLocalXMLConfig = val;
   }
   private bool __GetUseLocalXMLConfig() {
-    bool ret = (wrappedRenderer.UseLocalXMLConfig);
-    return ret;
+    return wrappedRenderer.UseLocalXMLConfig;
   }
   private string __GetPreference(string which) {
-    string ret = (wrappedRenderer.GetPreference(which));
-    return ret;
+    return wrappedRenderer.GetPreference(which);
   }
   private bool __SetPreference(string which, string value) {
-    bool ret = (wrappedRenderer.SetPreference(which, value));
-    return ret;
+    return wrappedRenderer.SetPreference(which, value);
   }
   /// <summary>
   /// The pointer is passed through unchanged; its meaning is set by the renderer.
@@ -120,9 +109,9 @@ public class CJNIRenderer
   private delegate void _PaintInto(IntPtr paintInto);
   private delegate void _DrawFree();
 
-  internal int __i;
+  internal int id;
   private static System.Collections.Hashtable rmap = System.Collections.Hashtable.Synchronized(new System.Collections.Hashtable());
-  private static int __n = 0;
+  private static int createdCount = 0;
 
   /// <summary>
   /// Body of the single host thread; every renderer call is marshalled here through Invoke.
@@ -143,7 +132,7 @@ public class CJNIRenderer
 
   public CJNIRenderer(string name, string prefsName, byte[] xmlConfiguration) {
     // Interlocked gives concurrent constructors distinct ids.
-    __i = Interlocked.Increment(ref __n) - 1;
+    id = Interlocked.Increment(ref createdCount) - 1;
     // The configuration is wrapped in a stream so the renderer constructor can read it on the host
     // thread; a null array throws here, before any cross-thread call.
     object[] arr = new object[] { name, prefsName, new MemoryStream(xmlConfiguration) };
@@ -152,24 +141,24 @@ public class CJNIRenderer
     invoker.Invoke(new _CJNIRenderer4(__CJNIRenderer4), arr);
     // The map keeps the wrapper reachable until destroy removes it, and get looks wrappers up by
     // this id; it is added only once the renderer is built.
-    rmap[__i] = this;
+    rmap[id] = this;
   }
   public CJNIRenderer(string name, string prefsName) {
-    __i = Interlocked.Increment(ref __n) - 1;
+    id = Interlocked.Increment(ref createdCount) - 1;
     object[] arr = new object[] { name, prefsName };
     invoker.Invoke(new _CJNIRenderer3(__CJNIRenderer3), arr);
-    rmap[__i] = this;
+    rmap[id] = this;
   }
   public CJNIRenderer(string name) {
-    __i = Interlocked.Increment(ref __n) - 1;
+    id = Interlocked.Increment(ref createdCount) - 1;
     object[] arr = new object[] { name };
     invoker.Invoke(new _CJNIRenderer2(__CJNIRenderer2), arr);
-    rmap[__i] = this;
+    rmap[id] = this;
   }
   public CJNIRenderer() {
-    __i = Interlocked.Increment(ref __n) - 1;
+    id = Interlocked.Increment(ref createdCount) - 1;
     invoker.Invoke(new _CJNIRenderer1(__CJNIRenderer1));
-    rmap[__i] = this;
+    rmap[id] = this;
   }
   public void RestorePreferences() {
     invoker.Invoke(new _RestorePreferences(__RestorePreferences));
@@ -177,42 +166,34 @@ public class CJNIRenderer
   public bool SetPreferences(byte[] prefs) {
     object[] arr = new object[] { prefs };
     // Invoke returns the delegate result boxed as object, which is why every result is cast back.
-    bool ret = (bool) invoker.Invoke(new _SetPreferences(__SetPreferences), arr);
-    return ret;
+    return (bool) invoker.Invoke(new _SetPreferences(__SetPreferences), arr);
   }
   public void SetConfigurationXML(byte[] config) {
     object[] arr = new object[] { config };
     invoker.Invoke(new _SetConfigurationXML(__SetConfigurationXML), arr);
   }
   public bool CopyToClipboard() {
-    bool ret = (bool) invoker.Invoke(new _CopyToClipboard(__CopyToClipboard));
-    return ret;
+    return (bool) invoker.Invoke(new _CopyToClipboard(__CopyToClipboard));
   }
   public bool PasteFromClipboard() {
-    bool ret = (bool) invoker.Invoke(new _PasteFromClipboard(__PasteFromClipboard));
-    return ret;
+    return (bool) invoker.Invoke(new _PasteFromClipboard(__PasteFromClipboard));
   }
   public bool CanPasteFromClipboard() {
-    bool ret = (bool) invoker.Invoke(new _CanPasteFromClipboard(__CanPasteFromClipboard));
-    return ret;
+    return (bool) invoker.Invoke(new _CanPasteFromClipboard(__CanPasteFromClipboard));
   }
   public bool SetStructureContents(byte[] content, string format) {
     object[] arr = new object[] { content, format };
-    bool ret = (bool) invoker.Invoke(new _SetStructureContents(__SetStructureContents), arr);
-    return ret;
+    return (bool) invoker.Invoke(new _SetStructureContents(__SetStructureContents), arr);
   }
   public bool IsReaction() {
-    bool ret = (bool) invoker.Invoke(new _IsReaction(__IsReaction));
-    return ret;
+    return (bool) invoker.Invoke(new _IsReaction(__IsReaction));
   }
   public byte[] GetStructureContents(string format) {
     object[] arr = new object[] { format };
-    byte[] ret = (byte[]) invoker.Invoke(new _GetStructureContents(__GetStructureContents), arr);
-    return ret;
+    return (byte[]) invoker.Invoke(new _GetStructureContents(__GetStructureContents), arr);
   }
   public bool FireEditor() {
-    bool ret = (bool) invoker.Invoke(new _FireEditor(__FireEditor));
-    return ret;
+    return (bool) invoker.Invoke(new _FireEditor(__FireEditor));
   }
   public void DrawDone() {
     invoker.Invoke(new _DrawDone(__DrawDone));
@@ -230,18 +211,15 @@ public class CJNIRenderer
     invoker.Invoke(new _SetUseLocalXMLConfig(__SetUseLocalXMLConfig), arr);
   }
   public bool GetUseLocalXMLConfig() {
-    bool ret = (bool) invoker.Invoke(new _GetUseLocalXMLConfig(__GetUseLocalXMLConfig));
-    return ret;
+    return (bool) invoker.Invoke(new _GetUseLocalXMLConfig(__GetUseLocalXMLConfig));
   }
   public string GetPreference(string which) {
     object[] arr = new object[] { which };
-    string ret = (string) invoker.Invoke(new _GetPreference(__GetPreference), arr);
-    return ret;
+    return (string) invoker.Invoke(new _GetPreference(__GetPreference), arr);
   }
   public bool SetPreference(string which, string value) {
     object[] arr = new object[] { which, value };
-    bool ret = (bool) invoker.Invoke(new _SetPreference(__SetPreference), arr);
-    return ret;
+    return (bool) invoker.Invoke(new _SetPreference(__SetPreference), arr);
   }
   public void PaintInto(IntPtr paintInto) {
     object[] arr = new object[] { paintInto };
@@ -255,14 +233,13 @@ public class CJNIRenderer
   /// missing key.
   /// </summary>
   internal static CJNIRenderer get(int i) {
-    CJNIRenderer ret = (CJNIRenderer) rmap[i];
-    return ret;
+    return (CJNIRenderer) rmap[i];
   }
   /// <summary>
   /// Only drops the map entry; the renderer itself is not released here.
   /// </summary>
   internal void destroy() {
-    rmap.Remove(__i);
+    rmap.Remove(id);
   }
   internal static void InstallBrisaNoHost() {
     // The lock stops two callers from starting two host threads; a second caller blocks here until
