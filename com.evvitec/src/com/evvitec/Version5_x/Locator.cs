@@ -79,7 +79,7 @@ namespace com.evvitec.Version5_x
 					}
 					// Each job is queried through the runner for its own host endpoint, which is
 					// shared through the cache.
-					com.evvitec.Abstracts.IRunner runner = (com.evvitec.Version5_x.Runner) this.GetRunner(endPoint, sessionID);
+					com.evvitec.Abstracts.IRunner runner = this.GetRunner(endPoint, sessionID);
 					proxy.Job job;
 					try 
 					{
