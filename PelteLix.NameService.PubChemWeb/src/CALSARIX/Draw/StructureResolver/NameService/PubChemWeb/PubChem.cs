@@ -70,11 +70,8 @@ namespace CALSARIX.Draw.StructureResolver.NameService.PubChemWeb
                     // in RetVal[2] names the input format.
                     string standardized = pug_ws.GetStandardizedStructure(waitToken, FormatType.eFormat_SMILES);
                     Console.Out.WriteLine("InChI({0}): {1}", ChemText, standardized);
-                    string ermsdmol = string.Empty;
-                    ermsdmol = SmilesToMolfile(standardized);
-
                     // RetVal layout: [0] molfile, [1] source, [2] type.
-                    RetVal[0] = ermsdmol;
+                    RetVal[0] = SmilesToMolfile(standardized);
                     RetVal[2] = "InChI";
                     RetVal[1] = "PubChem";
                 }
