@@ -29,7 +29,7 @@ namespace BrisaNo.AddIn.AutoNom
 		///  Check if there is a dictionary file in the given directory
 		/// </summary>
 
-		private static bool ContaninsDictionary(string strPath)
+		private static bool ContainsDictionary(string strPath)
 		{
 			bool retVal = false;
 
@@ -60,9 +60,9 @@ namespace BrisaNo.AddIn.AutoNom
 			// dictionary is found there.
 			strAutoNomDictPath = DrawUtil.GetInstallDirectory() + @"\Addins\AutoNom";
 
-			bSuccess = ContaninsDictionary(strAutoNomDictPath);
+			bSuccess = ContainsDictionary(strAutoNomDictPath);
 
-			if ((!bSuccess) && (ContaninsDictionary(strInstallDir)))
+			if ((!bSuccess) && (ContainsDictionary(strInstallDir)))
 			{
 				strAutoNomDictPath = strInstallDir;
 				bSuccess = true;

@@ -77,9 +77,9 @@ namespace CALSARIX.Draw.StructureResolver.NameService.DGWeb
                 {
                     _ws = new DiscoveryGate();
                     ServiceRequest sr = GetSingleRowServiceRequest(key);
-                    getServiceInformation serviceInfomation = new getServiceInformation();
-                    serviceInfomation.arg0 = sr;
-                    ServiceInformation serviceInfo = _ws.getServiceInformation(serviceInfomation).@return;
+                    getServiceInformation serviceInformation = new getServiceInformation();
+                    serviceInformation.arg0 = sr;
+                    ServiceInformation serviceInfo = _ws.getServiceInformation(serviceInformation).@return;
                     // The service counts as usable only if its information lists the
                     // IDENTIFICATION flag. Other flags leave "No Service" in place.
                     foreach (MoleculeRetrievalFlags flag in serviceInfo.moleculeFlags)
