@@ -148,14 +148,14 @@ namespace CALSARIX.Draw.DrawStandalone
                             RegistryKey swVelnorio = sw.OpenSubKey("Velnorio Technologies, Inc.");
                             if (swVelnorio != null)
                             {
-                                RegistryKey swMsl = swVelnorio.OpenSubKey("BrisaNo");
-                                if (swMsl != null)
+                                RegistryKey swBrisaNo = swVelnorio.OpenSubKey("BrisaNo");
+                                if (swBrisaNo != null)
                                 {
-                                    object loadFromOLEObject = swMsl.GetValue("LoadFromOLE");
+                                    object loadFromOLEObject = swBrisaNo.GetValue("LoadFromOLE");
                                     // The cast assumes a DWORD value; any other value type throws
                                     // and ends in the catch below with exit status 1.
                                     if (loadFromOLEObject != null) loadFromOLE = (int)loadFromOLEObject;
-                                    swMsl.Close();
+                                    swBrisaNo.Close();
                                 }
                                 swVelnorio.Close();
                             }
@@ -226,14 +226,14 @@ namespace CALSARIX.Draw.DrawStandalone
         /// <returns>flag whether the input arguments are allowed in single process mode</returns>
         private static bool IsSingleProcessAvailable(string[] args)
         {
-            bool found_one = args.Length > 0 && string.Compare(args[0], "-ixlarixmode", true) == 0;
+            bool ixlarix_mode = args.Length > 0 && string.Compare(args[0], "-ixlarixmode", true) == 0;
             bool print_mode =
                 args.Length == 2 &&
                 (string.Compare(args[0], "-p", true) == 0 ||
                     string.Compare(args[0], "-print", true) == 0
                  || string.Compare(args[0], "-printpreview", true) == 0);
             bool print_multi_mode = args.Length > 0 && string.Compare(args[0], "-handleDDE", true) == 0;
-            return !found_one && !print_mode && !print_multi_mode;
+            return !ixlarix_mode && !print_mode && !print_multi_mode;
         }
 
         #region COM Interface
@@ -269,7 +269,7 @@ namespace CALSARIX.Draw.DrawStandalone
                 rndr.FileName = file;
                 rndr.IsBitmapFromOLE = false;
                 // For these formats, return the structure as sketch data
-                if (hint == 2 || hint == 1 || hint == MoleculeIO.CDX_IN)
+                if (hint == MoleculeIO.RXN_IN || hint == MoleculeIO.MOL_IN || hint == MoleculeIO.CDX_IN)
                 {
                     result = SkcWriter.GenerateSkcByteArray(rndr.Molecule, defaultMolPrefs);
                 }

@@ -44,8 +44,8 @@ namespace CALSARIX.Draw.DrawStandalone
                 }
             );
 
-            string TName = "SingleDrawInstanceProxy";
-            string fullURL = "ipc://" + session + "/" + TName;
+            string objectUri = "SingleDrawInstanceProxy";
+            string fullURL = "ipc://" + session + "/" + objectUri;
 
             // force consumers to wait for IPC: taken before the session mutex, so a launch that
             // finds the session taken also finds this one until the server has registered IPC
@@ -77,9 +77,9 @@ namespace CALSARIX.Draw.DrawStandalone
                 channelProperties["authorizedGroup"] = WindowsIdentity.GetCurrent().Name;
                 ChannelServices.RegisterChannel(_IChannel = new IpcServerChannel(channelProperties, null), false);                
                 RemotingConfiguration.RegisterWellKnownServiceType(
-                    typeof(IPCDrawObject), TName, WellKnownObjectMode.Singleton);
+                    typeof(IPCDrawObject), objectUri, WellKnownObjectMode.Singleton);
                 _IObject = RemotingServices.Marshal(
-                    new IPCDrawObject(DrawStandalone.SecondDrawInstanceStarted), TName);
+                    new IPCDrawObject(DrawStandalone.SecondDrawInstanceStarted), objectUri);
 
                 // release IPC init wait on consumers
                 syncMutex.Close();
@@ -120,21 +120,21 @@ namespace CALSARIX.Draw.DrawStandalone
     [ComVisible(false)]
     public class IPCDrawObject : MarshalByRefObject
     {
-        private NewDrawInstanceHandler c;
+        private NewDrawInstanceHandler newInstanceHandler;
         private event NewDrawInstanceHandler NewInstance {
             [MethodImpl(MethodImplOptions.Synchronized)]
-            add { this.c += value;  }
+            add { this.newInstanceHandler += value;  }
             [MethodImpl(MethodImplOptions.Synchronized)]
-            remove { this.c -= value; }
+            remove { this.newInstanceHandler -= value; }
         }
-        public IPCDrawObject( NewDrawInstanceHandler handler ) { this.c += handler; }
+        public IPCDrawObject( NewDrawInstanceHandler handler ) { this.newInstanceHandler += handler; }
         public void SignalNewDrawInstance(string[] args)
         {           
             // Each signal runs the handler on a new STA thread, so the remoting call returns
             // without waiting for the window to open.
-            Thread T = new Thread( ()=> { this.c.Invoke(args); } );
-            T.SetApartmentState(ApartmentState.STA);
-            T.Start();            
+            Thread thread = new Thread( ()=> { this.newInstanceHandler.Invoke(args); } );
+            thread.SetApartmentState(ApartmentState.STA);
+            thread.Start();            
         }
         /// <summary>
         /// A null lease keeps the singleton from expiring while the first process is idle.
