@@ -262,7 +262,7 @@ internal partial class BridgeModule {
     internal static unsafe ValueType GetLockHandle() {
         if (lockHandle != null) {
             var handlePtr = new IntPtr(lockHandle);
-            return (ValueType)GCHandle.FromIntPtr(handlePtr);
+            return GCHandle.FromIntPtr(handlePtr);
         }
         return null;
     }
